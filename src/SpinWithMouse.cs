@@ -22,21 +22,22 @@ public class SpinWithMouse : MonoBehaviour
 	
 	void Update () {
 	
+		Transform t = target != null ? target : mTrans;
 		// for android control
 		if (Input.touchCount == 1){
 			float x = Input.touches[0].deltaPosition.x;
 			// 10-pixel delta, speed 1: turns -5 degrees. X and Z tilt are reset.
-			target.localRotation = Quaternion.Euler(0f, -0.5f * x * speed + target.localRotation.eulerAngles.y, 0f);
+			t.localRotation = Quaternion.Euler(0f, -0.5f * x * speed + t.localRotation.eulerAngles.y, 0f);
 	
 			if (x > 0){
 				dir = 1;
-			}else{
+			}else if (x < 0){
 				dir = -1;	
 			}
 			
 		}else{
 			// Otherwise spin on in the last drag direction at autoRotateRate degrees per second.
-			target.localRotation = Quaternion.Euler(0f, dir * autoRotateRate * Time.deltaTime + target.localRotation.eulerAngles.y, 0f);		
+			t.localRotation = Quaternion.Euler(0f, dir * autoRotateRate * Time.deltaTime + t.localRotation.eulerAngles.y, 0f);		
 		}
 		
 	}

@@ -25,7 +25,7 @@ namespace UnityEngine
 	}
 	public class MonoBehaviour
 	{
-		public Transform transform = new Transform();
+		public Transform transform = new();
 		public void SendMessage (string methodName, params object[] value) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, value);
 		public void Invoke (string methodName, float time) => Task.Delay((int)(time * 1000)).ContinueWith(_ => SendMessage(methodName));
 	}
@@ -44,7 +44,7 @@ public class UICamera
 {
 	public enum ClickNotification { None }
 	public class MouseOrTouch { public ClickNotification clickNotification; }
-	public static MouseOrTouch currentTouch = new MouseOrTouch();
+	public static MouseOrTouch currentTouch = new();
 }
 
 namespace MadLevelManager
@@ -56,7 +56,7 @@ namespace MadLevelManager
 	}
 	public static class MadLevelProfile
 	{
-		public static Dictionary<string, string> strings = new Dictionary<string, string>();
+		public static Dictionary<string, string> strings = new();
 		public static string GetProfileString (string key) => strings.GetValueOrDefault(key);
 	}
 }
