@@ -19,9 +19,9 @@ namespace UnityEngine
 	public struct Quaternion
 	{
 		float y;
-		public static Quaternion Euler (float x, float y, float z) => new Quaternion { y = y };
+		public static Quaternion Euler (float x, float y, float z) => new() { y = y };
 		public static Quaternion operator * (Quaternion a, Quaternion b) => Euler(0f, a.y + b.y, 0f);
-		public Vector3 eulerAngles => new Vector3 { y = (y % 360 + 360) % 360 };
+		public Vector3 eulerAngles => new() { y = (y % 360 + 360) % 360 };
 	}
 	public class MonoBehaviour
 	{
